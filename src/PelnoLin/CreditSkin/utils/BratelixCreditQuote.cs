@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic;
-
 namespace PelnoLin.CreditSkin.utils
 {
     /// <summary>
